@@ -1,6 +1,9 @@
 #region Imports
 using System;
+using System.Collections.Generic;
+using System.IO;
 using System.Runtime.CompilerServices;
+using System.Text;
 using System.Windows.Forms;
 #endregion
 namespace Xam16V_S
@@ -1233,6 +1236,262 @@ namespace Xam16V_S
                     _MenuTResultExp.Click += eventHandler;
                 }
             }
+        }
+        private void btnTiiki鹿児島_Click(object sender, EventArgs e)
+        {
+            AddJKTiiki(btnTiiki鹿児島.Text);
+        }
+        private void btnTiiki沖縄_Click(object sender, EventArgs e)
+        {
+            AddJKTiiki(btnTiiki沖縄.Text);
+        }
+        private void btnTiiki宮崎_Click(object sender, EventArgs e)
+        {
+            AddJKTiiki(btnTiiki宮崎.Text);
+        }
+        private void btnTiiki大分_Click(object sender, EventArgs e)
+        {
+            AddJKTiiki(btnTiiki大分.Text);
+        }
+        private void btnTiiki熊本_Click(object sender, EventArgs e)
+        {
+            AddJKTiiki(btnTiiki熊本.Text);
+        }
+        private void btnTiiki長崎_Click(object sender, EventArgs e)
+        {
+            AddJKTiiki(btnTiiki長崎.Text);
+        }
+        private void btnTiiki佐賀_Click(object sender, EventArgs e)
+        {
+            AddJKTiiki(btnTiiki佐賀.Text);
+        }
+        private void btnTiiki福岡_Click(object sender, EventArgs e)
+        {
+            AddJKTiiki(btnTiiki福岡.Text);
+        }
+        private void btnTiiki高知_Click(object sender, EventArgs e)
+        {
+            AddJKTiiki(btnTiiki高知.Text);
+        }
+        private void btnTiiki愛媛_Click(object sender, EventArgs e)
+        {
+            AddJKTiiki(btnTiiki愛媛.Text);
+        }
+        private void btnTiiki香川_Click(object sender, EventArgs e)
+        {
+            AddJKTiiki(btnTiiki香川.Text);
+        }
+        private void btnTiiki徳島_Click(object sender, EventArgs e)
+        {
+            AddJKTiiki(btnTiiki徳島.Text);
+        }
+        private void btnTiiki山口_Click(object sender, EventArgs e)
+        {
+            AddJKTiiki(btnTiiki山口.Text);
+        }
+        private void btnTiiki広島_Click(object sender, EventArgs e)
+        {
+            AddJKTiiki(btnTiiki広島.Text);
+        }
+        private void btnTiiki岡山_Click(object sender, EventArgs e)
+        {
+            AddJKTiiki(btnTiiki岡山.Text);
+        }
+        private void btnTiiki島根_Click(object sender, EventArgs e)
+        {
+            AddJKTiiki(btnTiiki島根.Text);
+        }
+        private void btnTiiki鳥取_Click(object sender, EventArgs e)
+        {
+            AddJKTiiki(btnTiiki鳥取.Text);
+        }
+        private void btnTiiki和歌山_Click(object sender, EventArgs e)
+        {
+            AddJKTiiki(btnTiiki和歌山.Text);
+        }
+        private void btnTiiki奈良_Click(object sender, EventArgs e)
+        {
+            AddJKTiiki(btnTiiki奈良.Text);
+        }
+        private void btnTiiki兵庫_Click(object sender, EventArgs e)
+        {
+            AddJKTiiki(btnTiiki兵庫.Text);
+        }
+        private void btnTiiki大阪_Click(object sender, EventArgs e)
+        {
+            AddJKTiiki(btnTiiki大阪.Text);
+        }
+        private void btnTiiki京都_Click(object sender, EventArgs e)
+        {
+            AddJKTiiki(btnTiiki京都.Text);
+        }
+        private void btnTiiki滋賀_Click(object sender, EventArgs e)
+        {
+            AddJKTiiki(btnTiiki滋賀.Text);
+        }
+        private void btnTiiki三重_Click(object sender, EventArgs e)
+        {
+            AddJKTiiki(btnTiiki三重.Text);
+        }
+        private void btnTiiki愛知_Click(object sender, EventArgs e)
+        {
+            AddJKTiiki(btnTiiki愛知.Text);
+        }
+        private void btnTiiki静岡_Click(object sender, EventArgs e)
+        {
+            AddJKTiiki(btnTiiki静岡.Text);
+        }
+        private void btnTiiki岐阜_Click(object sender, EventArgs e)
+        {
+            AddJKTiiki(btnTiiki岐阜.Text);
+        }
+        private void btnTiiki長野_Click(object sender, EventArgs e)
+        {
+            AddJKTiiki(btnTiiki長野.Text);
+        }
+        private void btnTiiki山梨_Click(object sender, EventArgs e)
+        {
+            AddJKTiiki(btnTiiki山梨.Text);
+        }
+        private void btnTiiki福井_Click(object sender, EventArgs e)
+        {
+            AddJKTiiki(btnTiiki福井.Text);
+        }
+        private void btnTiiki石川_Click(object sender, EventArgs e)
+        {
+            AddJKTiiki(btnTiiki石川.Text);
+        }
+        private void btnTiiki富山_Click(object sender, EventArgs e)
+        {
+            AddJKTiiki(btnTiiki富山.Text);
+        }
+        private void btnTiiki新潟_Click(object sender, EventArgs e)
+        {
+            AddJKTiiki(btnTiiki新潟.Text);
+        }
+        private void btnTiiki神奈川_Click(object sender, EventArgs e)
+        {
+            AddJKTiiki(btnTiiki神奈川.Text);
+        }
+        private void btnTiiki東京_Click(object sender, EventArgs e)
+        {
+            AddJKTiiki(btnTiiki東京.Text);
+        }
+        private void btnTiiki千葉_Click(object sender, EventArgs e)
+        {
+            AddJKTiiki(btnTiiki千葉.Text);
+        }
+        private void btnTiiki埼玉_Click(object sender, EventArgs e)
+        {
+            AddJKTiiki(btnTiiki埼玉.Text);
+        }
+        private void btnTiiki群馬_Click(object sender, EventArgs e)
+        {
+            AddJKTiiki(btnTiiki群馬.Text);
+        }
+        private void btnTiiki栃木_Click(object sender, EventArgs e)
+        {
+            AddJKTiiki(btnTiiki栃木.Text);
+        }
+        private void btnTiiki茨城_Click(object sender, EventArgs e)
+        {
+            AddJKTiiki(btnTiiki茨城.Text);
+        }
+        private void btnTiiki山形_Click(object sender, EventArgs e)
+        {
+            AddJKTiiki(btnTiiki山形.Text);
+        }
+        private void btnTiiki福島_Click(object sender, EventArgs e)
+        {
+            AddJKTiiki(btnTiiki福島.Text);
+        }
+        private void btnTiiki宮城_Click(object sender, EventArgs e)
+        {
+            AddJKTiiki(btnTiiki宮城.Text);
+        }
+        private void btnTiiki岩手_Click(object sender, EventArgs e)
+        {
+            AddJKTiiki(btnTiiki岩手.Text);
+        }
+        private void btnTiiki秋田_Click(object sender, EventArgs e)
+        {
+            AddJKTiiki(btnTiiki秋田.Text);
+        }
+        private void btnTiiki青森_Click(object sender, EventArgs e)
+        {
+            AddJKTiiki(btnTiiki青森.Text);
+        }
+        private void btnTiiki北海道_Click(object sender, EventArgs e)
+        {
+            AddJKTiiki(btnTiiki北海道.Text);
+        }
+        /// <summary>
+        /// Puts a region after those already in the criteria list, once.
+        /// </summary>
+        private void AddJKTiiki(string tiiki)
+        {
+            if (!lboxJKTiiki.Items.Contains(tiiki))
+            {
+                lboxJKTiiki.Items.Add(tiiki);
+            }
+        }
+        /// <summary>
+        /// The kana of the chosen 50音 row; null until a row is chosen, so every reading is taken.
+        /// </summary>
+        private string JKDaigaku50;
+        /// <summary>
+        /// The kinds of university (設置) the result takes, as last chosen in the options.
+        /// </summary>
+        private string[] JKSetti = new string[] { "国立", "公立", "私立" };
+        private void btnDaigakuA_Click(object sender, EventArgs e)
+        {
+            JKDaigaku50 = "あいうえお";
+            lblDaigaku50.Text = "あ行";
+        }
+        private void btnJKOption_Click(object sender, EventArgs e)
+        {
+            using (frmJKOption frm = new frmJKOption())
+            {
+                frm.Setti = JKSetti;
+                if (frm.ShowDialog(this) == DialogResult.OK)
+                {
+                    JKSetti = frm.Setti;
+                }
+            }
+        }
+        private void MenuTResultExp_Click(object sender, EventArgs e)
+        {
+            using (SaveFileDialog dlg = new SaveFileDialog())
+            {
+                dlg.Filter = "CSVファイル (*.csv)|*.csv";
+                if (dlg.ShowDialog(this) == DialogResult.OK)
+                {
+                    ExportResult(dlg.FileName);
+                }
+            }
+        }
+        /// <summary>
+        /// Writes the header of Daigaku.csv and its lines that meet the criteria as they stand now:
+        /// the regions in lboxJKTiiki (all while it is empty), 2016 only while chkJKNendo2016 is
+        /// checked, the chosen 50音 row and the 設置 chosen in the options.
+        /// </summary>
+        internal void ExportResult(string path)
+        {
+            string[] lines = File.ReadAllLines(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Daigaku.csv"), Encoding.UTF8);
+            List<string> result = new List<string> { lines[0] };
+            for (int i = 1; i < lines.Length; i++)
+            {
+                // 年度,大学名,よみ,地域,設置
+                string[] cols = lines[i].Split(',');
+                if ((lboxJKTiiki.Items.Count == 0 || lboxJKTiiki.Items.Contains(cols[3]))
+                    && (!chkJKNendo2016.Checked || cols[0] == "2016")
+                    && (JKDaigaku50 == null || JKDaigaku50.IndexOf(cols[2][0]) >= 0)
+                    && Array.IndexOf(JKSetti, cols[4]) >= 0)
+                {
+                    result.Add(lines[i]);
+                }
+            }
+            File.WriteAllLines(path, result, Encoding.UTF8);
         }
     }
 }
