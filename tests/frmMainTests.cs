@@ -16,6 +16,17 @@ namespace Xam16V_S.Tests
             File.Delete(path);
             return lines;
         }
+        /// <summary>
+        /// Picks 東京 and 大阪, 2016年度 and the あ row, as the main job's user does.
+        /// </summary>
+        private static void PickCriteria(frmMain frm)
+        {
+            frm.Show();
+            frm.btnTiiki東京.PerformClick();
+            frm.btnTiiki大阪.PerformClick();
+            frm.chkJKNendo2016.Checked = true;
+            frm.btnDaigakuA.PerformClick();
+        }
         [Fact]
         public void PrefectureButtonsFillCriteriaOnceInClickOrder()
         {
@@ -34,11 +45,7 @@ namespace Xam16V_S.Tests
         {
             using (frmMain frm = new frmMain())
             {
-                frm.Show();
-                frm.btnTiiki東京.PerformClick();
-                frm.btnTiiki大阪.PerformClick();
-                frm.chkJKNendo2016.Checked = true;
-                frm.btnDaigakuA.PerformClick();
+                PickCriteria(frm);
                 Assert.Equal("あ行", frm.lblDaigaku50.Text);
                 Assert.Equal(new[]
                 {
@@ -103,11 +110,7 @@ namespace Xam16V_S.Tests
         {
             using (frmMain frm = new frmMain())
             {
-                frm.Show();
-                frm.btnTiiki東京.PerformClick();
-                frm.btnTiiki大阪.PerformClick();
-                frm.chkJKNendo2016.Checked = true;
-                frm.btnDaigakuA.PerformClick();
+                PickCriteria(frm);
                 AnswerOption(frm, false, true);
                 string[] expected =
                 {
